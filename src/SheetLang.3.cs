@@ -6,13 +6,6 @@ namespace DataTypes
 {
 	public partial class SheetLang : IEnumerable
 	{
-		/// <summary>
-		/// Row order is the contract: position i of this array is what the named getters below
-		/// return. Every member dereferences this field, so it has to be assigned before any of
-		/// them is used.
-		/// </summary>
-		private Lang[] _rows;
-
 		#region IEnumerable implementation
 
 		public IEnumerator GetEnumerator ()

@@ -3,16 +3,6 @@ using System.Collections;
 namespace DataTypes {
 	public partial class SheetLang : IEnumerable {
 		/// <summary>
-		/// Each property below reads one fixed slot of _rows, so the array's order is the whole
-		/// contract. The entry for a key must sit at exactly the index written in its getter, or
-		/// the getter returns another item's text with no error. The getters do no null check, no
-		/// length check and have no fallback. A null _rows makes every one of them throw
-		/// NullReferenceException. An array that is too short throws IndexOutOfRangeException only
-		/// from the getters whose index lies past its end. So a short row list shows up only when
-		/// one of those items is first read, not when the array is assigned.
-		/// </summary>
-		private Lang[] _rows;
-		/// <summary>
 		/// Indices run from 390 upward with no gaps and no repeats, one per property, in
 		/// declaration order. Inside a level the keys are sorted alphabetically, and the row
 		/// numbers follow that order. A new item therefore belongs at its sorted place among its

@@ -1,14 +1,6 @@
 namespace DataTypes {
 public partial class SheetLang : System.Collections.IEnumerable {
 	/// <summary>
-	/// Every accessor below reads a fixed position in this array. The array must hold rows in
-	/// exactly the order those positions assume, and it must have at least 1073 entries because
-	/// ho15_zebra reads index 1072. A shorter array makes the later accessors throw
-	/// IndexOutOfRangeException rather than return null, and a null array makes every accessor
-	/// throw NullReferenceException.
-	/// </summary>
-	Lang[] _rows;
-	/// <summary>
 	/// The ho11 block spans indices 787 to 828, which is 42 rows sorted by item name. The index is
 	/// not derived from the name. Inserting, removing or re-sorting a row in the source data shifts
 	/// every later position, and these accessors then return a neighbouring item's text until the
