@@ -24,6 +24,9 @@ public class SheetLangTests {
 		Assert.Null(sheet["Difficulty"]);
 		Assert.False(sheet.ContainsKey("Difficulty"));
 		Assert.Equal("hanover", sheet["puzzle_5_word_18"].en);
+		Assert.Equal(new[] { "Кёльн", "Дюссельдорф", "Эссен", "Октоберфест" },
+			new[] { "puzzle_5_word_7", "puzzle_5_word_11", "puzzle_5_word_13", "scene_puzzle_3_name" }.Select(k => sheet[k].value));
+		Assert.All(new[] { "desc1", "desc2", "desc3", "desc4", "desc5" }, k => Assert.Contains("Германи", sheet[k].value));
 	}
 
 	[Fact]
