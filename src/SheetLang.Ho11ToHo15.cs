@@ -1,7 +1,7 @@
 namespace DataTypes {
 public partial class SheetLang : System.Collections.IEnumerable {
 	/// <summary>
-	/// The ho11 block spans indices 787 to 828, which is 42 rows sorted by item name. The index is
+	/// The ho11 block spans indices 768 to 828, which is 61 rows sorted by item name. The index is
 	/// not derived from the name. Inserting, removing or re-sorting a row in the source data shifts
 	/// every later position, and these accessors then return a neighbouring item's text until the
 	/// indices are regenerated.

@@ -23,14 +23,15 @@ namespace DataTypes {
 		public Lang ho4_threedglasses {get { return _rows[398]; }}
 		/// <summary>
 		/// An item name used in several levels is still a separate key with its own row: turtle is
-		/// read from 399, 459, 519, 576, 639, 705 and 761. Changing one level's turtle entry leaves
-		/// the others untouched. Removing one shifts only the rows after it.
+		/// read from 215, 277, 336, 399, 459, 519, 576, 639, 705, 761, 825, 885, 948, 1007 and
+		/// 1066. Changing one level's turtle entry leaves the others untouched. Removing one
+		/// shifts only the rows after it.
 		/// </summary>
 		public Lang ho4_turtle {get { return _rows[399]; }}
 		public Lang ho4_violinbow {get { return _rows[400]; }}
 		public Lang ho4_waffle {get { return _rows[401]; }}
 		/// <summary>
-		/// Levels ho5 through ho10 each take exactly 61 consecutive rows, so in this run level n
+		/// Levels ho5 through ho10 each take exactly 61 consecutive rows, so level n
 		/// starts at 402 + 61 × (n − 5). For ho8 that gives 402 + 183 = 585, and for ho11 it gives
 		/// 402 + 366 = 768, both matching the getters below. A level that gains or loses an item
 		/// breaks this spacing for every later level, and all their indices move by the same
@@ -423,8 +424,8 @@ namespace DataTypes {
 		public Lang ho10_zebras {get { return _rows[767]; }}
 		/// <summary>
 		/// ho11 begins at 768, one past ho10's last row at 767, keeping the run gapless across the
-		/// level boundary. Its keys again follow alphabetical order, from accordion at 768 to clown
-		/// at 786.
+		/// level boundary. Its keys again follow alphabetical order, from accordion at 768 to wrench
+		/// at 828.
 		/// </summary>
 		public Lang ho11_accordion {get { return _rows[768]; }}
 		public Lang ho11_baguette {get { return _rows[769]; }}
@@ -444,12 +445,6 @@ namespace DataTypes {
 		public Lang ho11_case {get { return _rows[783]; }}
 		public Lang ho11_cassette {get { return _rows[784]; }}
 		public Lang ho11_clapperboard {get { return _rows[785]; }}
-		/// <summary>
-		/// The highest index read in this run is 786, so _rows needs at least 787 elements for
-		/// every getter here to succeed. A key appended after this one takes 787. A key inserted
-		/// anywhere earlier shifts every later index by one, and each getter after the insertion
-		/// point has to be renumbered to match.
-		/// </summary>
 		public Lang ho11_clown {get { return _rows[786]; }}
 	}
 }

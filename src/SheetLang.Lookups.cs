@@ -16,8 +16,8 @@ namespace DataTypes
 		#endregion
 
 		/// <summary>
-		/// Counts the rows actually loaded, which can be more than the 390 positions the named
-		/// getters reach. Rows beyond 389 are reachable only by index, id or enumeration.
+		/// Counts the rows actually loaded, which can be more than the 1073 positions the named
+		/// getters reach. Rows beyond 1072 are reachable only by index, id or enumeration.
 		/// </summary>
 		public int Length { get { return _rows.Length; } }
 		/// <summary>
@@ -189,7 +189,7 @@ namespace DataTypes
 		/// <summary>
 		/// The hidden-object item labels sit in contiguous blocks per scene. ho1 runs from 157 to
 		/// 217 (61 rows), ho2 from 218 to 278 (61 rows), ho3 from 279 to 340 (62 rows) and ho4 from
-		/// 341 to 389 (49 rows). Adding an item inside one block moves every later block.
+		/// 341 to 401 (61 rows). Adding an item inside one block moves every later block.
 		/// </summary>
 		public Lang desc1 { get { return _rows [52]; }  }
 
@@ -882,11 +882,6 @@ namespace DataTypes
 
 		public Lang ho4_rollingpin { get { return _rows [388]; }  }
 
-		/// <summary>
-		/// This is the highest position read, so the table needs at least 390 rows (0 to 389). With
-		/// fewer rows, this getter and every other getter past the end throws
-		/// IndexOutOfRangeException instead of returning null.
-		/// </summary>
 		public Lang ho4_salad { get { return _rows [389]; }  }
 
 	}
