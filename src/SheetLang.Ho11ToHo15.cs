@@ -886,17 +886,17 @@ public partial class SheetLang : System.Collections.IEnumerable {
 	/// mid-walk, the walk continues in the new array at the current index.
 	/// </summary>
 	class SheetEnumerator : System.Collections.IEnumerator {
-		SheetLang t;
+		SheetLang sheet;
 		/// <summary>
 		/// -1 means "before the first row", as IEnumerator requires. Reset returns here.
 		/// </summary>
 		int idx = -1;
-		public SheetEnumerator(SheetLang t) { this.t=t; }
+		public SheetEnumerator(SheetLang sheet) { this.sheet=sheet; }
 		public bool MoveNext() {
 			// Advances only while a next row exists. For an empty array Length - 1 is -1, so the
 			// first call already returns false. After the last row, further calls keep returning
 			// false and idx stays on the last row.
-			if (idx<t._rows.Length-1) { idx++; return true; }
+			if (idx<sheet._rows.Length-1) { idx++; return true; }
 			return false;
 		}
 		public void Reset() { idx = -1; }
@@ -904,6 +904,6 @@ public partial class SheetLang : System.Collections.IEnumerable {
 		/// Unguarded: reading before the first MoveNext, or right after Reset, indexes -1 and
 		/// throws IndexOutOfRangeException. A null row comes back as null.
 		/// </summary>
-		public object Current { get { return t._rows[idx]; } }
+		public object Current { get { return sheet._rows[idx]; } }
 	}
 }}

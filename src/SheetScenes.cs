@@ -103,14 +103,14 @@ public class SheetScenes : System.Collections.IEnumerable {
 	/// <summary><pre>"puzzle_5",3,1<hr/>Constructor Scenes(string id,int unlock,int type)</pre></summary>
 	public Scenes puzzle_5 { get { return _rows[19]; } }
 	class SheetEnumerator : System.Collections.IEnumerator {
-		SheetScenes t;
+		SheetScenes sheet;
 		int idx = -1;
-		public SheetEnumerator(SheetScenes t) { this.t=t; }
+		public SheetEnumerator(SheetScenes sheet) { this.sheet=sheet; }
 		public bool MoveNext() {
-			if (idx<t._rows.Length-1) { idx++; return true; }
+			if (idx<sheet._rows.Length-1) { idx++; return true; }
 			return false;
 		}
 		public void Reset() { idx = -1; }
-		public object Current { get { return t._rows[idx]; } }
+		public object Current { get { return sheet._rows[idx]; } }
 	}
 }}
